@@ -1220,5 +1220,448 @@ namespace AlvaLix
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         int SetTIFFTag(int Index, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+
+        [System.Runtime.InteropServices.DispIdAttribute(251)]
+        int ActivePaperBin { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        bool AdjustColorFlag { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool AntiAliaseRaster { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int ArcResolution { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-504)]
+        short BorderStyle { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        int CenterImage { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool CreateMultiPageFiles { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        int CurrentPage { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        bool EnableAboutBox { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        bool EnableContextMenu { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        bool EnableContextMenuPrint { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        bool EnableDithering { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(312)]
+        bool EnableFooter { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(311)]
+        bool EnableHeader { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(214)]
+        bool EnableMarkupContextMenu { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(313)]
+        bool EnableWatermark { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        enumHorizontalAlign ExportAlignmentH { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        enumVerticalAlign ExportAlignmentV { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(216)]
+        int FileFontsUsed { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        int FillPolygons { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        int Flip { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-513)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ForeColor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        bool Grayscale { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(303)]
+        bool HaveComplexROP { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        int HaveRaster { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(247)]
+        bool HaveScanner { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(243)]
+        int HaveText { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(168)]
+        int InstalledPrinters { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(274)]
+        bool IsPDFA { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(275)]
+        bool IsPDFSigned { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(179)]
+        int IsRasterFormat { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(230)]
+        int LineEditModeDefault { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool LoadEmbeddedRaster { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(252)]
+        int MarkupCanPaste { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(178)]
+        double MarkupDimLineWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(327)]
+        bool MarkupEnableLineWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
+        double MarkupEraserWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(194)]
+        string MarkupFolder { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(182)]
+        double MarkupHatchSpacing { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(189)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MarkupHighlightColor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(174)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MarkupMTextColor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        int MarkupSelectedHandle { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(215)]
+        int MarkupShowDimText { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        int Mirror { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool Monochrome { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(265)]
+        int NumBookmarks { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(277)]
+        int NumSignatures { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(333)]
+        bool OCRAvailable { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(279)]
+        bool OrthoMode { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(237)]
+        int PageViewMode { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(249)]
+        int PaperBins { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(238)]
+        bool PrintAllPages { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        bool PrintCenterOnPaper { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        bool PrintFitToPaper { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(246)]
+        string PrintPageRange { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        double PrintScale { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        double Rotation { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        bool ScalePenTable { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        bool ShowScrollBars { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(314)]
+        string SymbolLibraryPath { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        int TransparentRaster { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        bool TrueSize { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        int UseDefaultPaperSize { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool UseDefaultPrinter { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        int UseFilePaperSize { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        bool UsePenTable { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint WorkspaceColor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        double ZoomFactor { get; set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(328)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        int MarkupGetDefaultFont([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FaceName, ref int Height, ref int Weight, ref int CharSet);
+
+        [System.Runtime.InteropServices.DispIdAttribute(329)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        bool DetectQR(int Page, ref int NumberOfQR);
+
+        [System.Runtime.InteropServices.DispIdAttribute(330)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        bool GetQRText(int Page, int QRIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string QRText);
+
+        [System.Runtime.InteropServices.DispIdAttribute(331)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        int DefoxImage(int Page, double Threshold);
+
+        [System.Runtime.InteropServices.DispIdAttribute(332)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        int BinarizeImage(int Page, double Threshold);
+
+        [System.Runtime.InteropServices.DispIdAttribute(334)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        int CreateSearchablePDF([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string OutputFile);
+
+        [System.Runtime.InteropServices.DispIdAttribute(335)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MarkupClearUndo();
+
+        [System.Runtime.InteropServices.DispIdAttribute(336)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_RasterCanUndo(int Page);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(336)]
+        void set_RasterCanUndo(int Page, int p1);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("D4702A25-A9E2-11D3-88AF-8433F40DFF7A")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    public interface _DFentavoEvents
+    {
+
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MouseMove(short button, short shift, int x, int y);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void DblClick();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void Progress(int nPercentage);
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MouseDown(short button, short shift, int x, int y);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MouseUp(short button, short shift, int x, int y);
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void KeyDown(ref short keyCode, short shift);
+
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void KeyUp(ref short keyCode, short shift);
+
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void AfterPrint(int lHDC, int lPage);
+
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void NewElementCreated(int handle);
+
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void CalibrationComplete(double measuredValue);
+
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ElementDeleted(int handle);
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MeasureComplete(int mesureType, double length, double area, double perimeter);
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MeasuredValue(int mesureType, double length, double area, double perimeter);
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void CounterCompleted(int count, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string counterLabel);
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void FileOpenPassword([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string password);
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void MarkupMouseHover(int x, int y, int handle);
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void DeleteElementConfirm(int handle, ref int action);
+
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ElementModified(int handle, int action);
+
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ZoomChanged();
+
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void FileLoadComplete();
+
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ElementUndo(int handle, int moveAction);
+
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ElementSelected(int handle);
+
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void OpenHyperlink([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string location, int locationType);
+
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void PageChanged(int newActivePage);
+
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void ActionCompleted(int actionID);
+
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void FileDragOpen([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void HotspotHover(int x, int y, int x1, int y1, int x2, int y2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string iD, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        void HotspotClick(int x, int y, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string iD, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+    }
+
+    public enum enumZoomType
+    {
+    }
+
+    public enum enumCursorType
+    {
+    }
+
+    public enum enumMouseAction
+    {
+    }
+
+    public enum enumStringProperty
+    {
+    }
+
+    public enum enumLongProperty
+    {
+    }
+
+    public enum enumDoubleProperty
+    {
+    }
+
+    public enum enumMarkupMoveType
+    {
+    }
+
+    public enum enumVerticalAlign
+    {
+    }
+
+    public enum enumHorizontalAlign
+    {
     }
 }
