@@ -13,7 +13,7 @@ namespace Example
             var viewer = new AxFentavo();
             FentavoHost.Attach(viewer, new Fentavo());
             viewer.FileLoadComplete += (sender, e) => Console.WriteLine("Loaded " + args[0]);
-            viewer.PageChanged += (sender, e) => Console.WriteLine("-- page " + e.newActivePage);
+            viewer.PageChanged += (sender, e) => Console.WriteLine("(now at page " + e.newActivePage + ")");
             int status = 0;
             if (viewer.LoadFile(args[0]) == 0)
             {
@@ -29,6 +29,7 @@ namespace Example
                     viewer.CurrentPage = page;
                     string text = null;
                     viewer.TextExtract(page, ref text);
+                    Console.WriteLine("Page " + page + ":");
                     Console.WriteLine(text);
                 }
             }
