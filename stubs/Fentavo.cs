@@ -127,9 +127,8 @@ namespace Stubs
             return 1;
         }
 
-        IEnumerable<int> Range(string spec)
+        static IEnumerable<int> Range(string spec, int count)
         {
-            int count = pages == null ? 0 : pages.Count;
             if (string.IsNullOrEmpty(spec)) return Enumerable.Range(1, count);
             var numbers = new List<int>();
             foreach (var part in spec.Split(','))
@@ -402,7 +401,7 @@ namespace Stubs
 
         IEnumerable<int> PagesToPrint()
         {
-            return PrintAllPages || !string.IsNullOrEmpty(PrintPageRange) ? Range(PrintAllPages ? null : PrintPageRange) : new[] { CurrentPage };
+            return PrintAllPages || !string.IsNullOrEmpty(PrintPageRange) ? Range(PrintAllPages ? null : PrintPageRange, GetNumPages()) : new[] { CurrentPage };
         }
 
         public bool Print() { return PrintPages(0, PagesToPrint()) == 1; }
@@ -470,10 +469,7 @@ namespace Stubs
         {
             var more = ReadPages(FileName);
             if (more == null || pdfMerge == null) return 0;
-            var saved = pages;
-            pages = more;
-            pdfMerge.AddRange(Range(PageInformation).Select(Page));
-            pages = saved;
+            pdfMerge.AddRange(Range(PageInformation, more.Count).Select(p => more[p - 1]));
             return 1;
         }
 
