@@ -2,6 +2,10 @@ using System;
 using System.IO;
 using AxAlvaLix;
 using Stubs;
+using Xunit;
+
+// Mono's runtime has crashed once loading assemblies from parallel test threads: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
