@@ -58,170 +58,170 @@ namespace AxAlvaLix {
         }
         
         internal void RaiseOnMouseMoveEvent(object sender, _DFentavoEvents_MouseMoveEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.mouseMoveEvent != null)) {
+                this.mouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.dblClick != null)) {
+                this.dblClick(sender, e);
             }
         }
         
         internal void RaiseOnProgress(object sender, _DFentavoEvents_ProgressEvent e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.progress != null)) {
+                this.progress(sender, e);
             }
         }
         
         internal void RaiseOnMouseDownEvent(object sender, _DFentavoEvents_MouseDownEvent e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.mouseDownEvent != null)) {
+                this.mouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseUpEvent(object sender, _DFentavoEvents_MouseUpEvent e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.mouseUpEvent != null)) {
+                this.mouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnKeyDownEvent(object sender, _DFentavoEvents_KeyDownEvent e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.keyDownEvent != null)) {
+                this.keyDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnKeyUpEvent(object sender, _DFentavoEvents_KeyUpEvent e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.keyUpEvent != null)) {
+                this.keyUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnAfterPrint(object sender, _DFentavoEvents_AfterPrintEvent e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.afterPrint != null)) {
+                this.afterPrint(sender, e);
             }
         }
         
         internal void RaiseOnNewElementCreated(object sender, _DFentavoEvents_NewElementCreatedEvent e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.newElementCreated != null)) {
+                this.newElementCreated(sender, e);
             }
         }
         
         internal void RaiseOnCalibrationComplete(object sender, _DFentavoEvents_CalibrationCompleteEvent e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.calibrationComplete != null)) {
+                this.calibrationComplete(sender, e);
             }
         }
         
         internal void RaiseOnElementDeleted(object sender, _DFentavoEvents_ElementDeletedEvent e) {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.elementDeleted != null)) {
+                this.elementDeleted(sender, e);
             }
         }
         
         internal void RaiseOnMeasureComplete(object sender, _DFentavoEvents_MeasureCompleteEvent e) {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.measureComplete != null)) {
+                this.measureComplete(sender, e);
             }
         }
         
         internal void RaiseOnMeasuredValue(object sender, _DFentavoEvents_MeasuredValueEvent e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.measuredValue != null)) {
+                this.measuredValue(sender, e);
             }
         }
         
         internal void RaiseOnCounterCompleted(object sender, _DFentavoEvents_CounterCompletedEvent e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.counterCompleted != null)) {
+                this.counterCompleted(sender, e);
             }
         }
         
         internal void RaiseOnFileOpenPassword(object sender, _DFentavoEvents_FileOpenPasswordEvent e) {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.fileOpenPassword != null)) {
+                this.fileOpenPassword(sender, e);
             }
         }
         
         internal void RaiseOnMarkupMouseHover(object sender, _DFentavoEvents_MarkupMouseHoverEvent e) {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.markupMouseHover != null)) {
+                this.markupMouseHover(sender, e);
             }
         }
         
         internal void RaiseOnDeleteElementConfirm(object sender, _DFentavoEvents_DeleteElementConfirmEvent e) {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.deleteElementConfirm != null)) {
+                this.deleteElementConfirm(sender, e);
             }
         }
         
         internal void RaiseOnElementModified(object sender, _DFentavoEvents_ElementModifiedEvent e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.elementModified != null)) {
+                this.elementModified(sender, e);
             }
         }
         
         internal void RaiseOnZoomChanged(object sender, System.EventArgs e) {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.zoomChanged != null)) {
+                this.zoomChanged(sender, e);
             }
         }
         
         internal void RaiseOnFileLoadComplete(object sender, System.EventArgs e) {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.fileLoadComplete != null)) {
+                this.fileLoadComplete(sender, e);
             }
         }
         
         internal void RaiseOnElementUndo(object sender, _DFentavoEvents_ElementUndoEvent e) {
-            if ((this.z != null)) {
-                this.z(sender, e);
+            if ((this.elementUndo != null)) {
+                this.elementUndo(sender, e);
             }
         }
         
         internal void RaiseOnElementSelected(object sender, _DFentavoEvents_ElementSelectedEvent e) {
-            if ((this.aa != null)) {
-                this.aa(sender, e);
+            if ((this.elementSelected != null)) {
+                this.elementSelected(sender, e);
             }
         }
         
         internal void RaiseOnOpenHyperlink(object sender, _DFentavoEvents_OpenHyperlinkEvent e) {
-            if ((this.ab != null)) {
-                this.ab(sender, e);
+            if ((this.openHyperlink != null)) {
+                this.openHyperlink(sender, e);
             }
         }
         
         internal void RaiseOnPageChanged(object sender, _DFentavoEvents_PageChangedEvent e) {
-            if ((this.ac != null)) {
-                this.ac(sender, e);
+            if ((this.pageChanged != null)) {
+                this.pageChanged(sender, e);
             }
         }
         
         internal void RaiseOnActionCompleted(object sender, _DFentavoEvents_ActionCompletedEvent e) {
-            if ((this.ad != null)) {
-                this.ad(sender, e);
+            if ((this.actionCompleted != null)) {
+                this.actionCompleted(sender, e);
             }
         }
         
         internal void RaiseOnFileDragOpen(object sender, _DFentavoEvents_FileDragOpenEvent e) {
-            if ((this.ae != null)) {
-                this.ae(sender, e);
+            if ((this.fileDragOpen != null)) {
+                this.fileDragOpen(sender, e);
             }
         }
         
         internal void RaiseOnHotspotHover(object sender, _DFentavoEvents_HotspotHoverEvent e) {
-            if ((this.af != null)) {
-                this.af(sender, e);
+            if ((this.hotspotHover != null)) {
+                this.hotspotHover(sender, e);
             }
         }
         
         internal void RaiseOnHotspotClick(object sender, _DFentavoEvents_HotspotClickEvent e) {
-            if ((this.ag != null)) {
-                this.ag(sender, e);
+            if ((this.hotspotClick != null)) {
+                this.hotspotClick(sender, e);
             }
         }
     }

@@ -9,19 +9,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_MouseUpEventHandler MouseUpEvent {
             add {
-                _DFentavoEvents_MouseUpEventHandler current = this.f;
+                _DFentavoEvents_MouseUpEventHandler current = this.mouseUpEvent;
                 _DFentavoEvents_MouseUpEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.f, ((_DFentavoEvents_MouseUpEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, ((_DFentavoEvents_MouseUpEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_MouseUpEventHandler current = this.f;
+                _DFentavoEvents_MouseUpEventHandler current = this.mouseUpEvent;
                 _DFentavoEvents_MouseUpEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.f, ((_DFentavoEvents_MouseUpEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mouseUpEvent, ((_DFentavoEvents_MouseUpEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -32,19 +32,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_KeyDownEventHandler KeyDownEvent {
             add {
-                _DFentavoEvents_KeyDownEventHandler current = this.g;
+                _DFentavoEvents_KeyDownEventHandler current = this.keyDownEvent;
                 _DFentavoEvents_KeyDownEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.g, ((_DFentavoEvents_KeyDownEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.keyDownEvent, ((_DFentavoEvents_KeyDownEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_KeyDownEventHandler current = this.g;
+                _DFentavoEvents_KeyDownEventHandler current = this.keyDownEvent;
                 _DFentavoEvents_KeyDownEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.g, ((_DFentavoEvents_KeyDownEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.keyDownEvent, ((_DFentavoEvents_KeyDownEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -55,19 +55,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_KeyUpEventHandler KeyUpEvent {
             add {
-                _DFentavoEvents_KeyUpEventHandler current = this.i;
+                _DFentavoEvents_KeyUpEventHandler current = this.keyUpEvent;
                 _DFentavoEvents_KeyUpEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.i, ((_DFentavoEvents_KeyUpEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.keyUpEvent, ((_DFentavoEvents_KeyUpEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_KeyUpEventHandler current = this.i;
+                _DFentavoEvents_KeyUpEventHandler current = this.keyUpEvent;
                 _DFentavoEvents_KeyUpEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.i, ((_DFentavoEvents_KeyUpEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.keyUpEvent, ((_DFentavoEvents_KeyUpEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -78,19 +78,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_AfterPrintEventHandler AfterPrint {
             add {
-                _DFentavoEvents_AfterPrintEventHandler current = this.j;
+                _DFentavoEvents_AfterPrintEventHandler current = this.afterPrint;
                 _DFentavoEvents_AfterPrintEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.j, ((_DFentavoEvents_AfterPrintEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterPrint, ((_DFentavoEvents_AfterPrintEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_AfterPrintEventHandler current = this.j;
+                _DFentavoEvents_AfterPrintEventHandler current = this.afterPrint;
                 _DFentavoEvents_AfterPrintEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.j, ((_DFentavoEvents_AfterPrintEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterPrint, ((_DFentavoEvents_AfterPrintEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -101,19 +101,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_NewElementCreatedEventHandler NewElementCreated {
             add {
-                _DFentavoEvents_NewElementCreatedEventHandler current = this.k;
+                _DFentavoEvents_NewElementCreatedEventHandler current = this.newElementCreated;
                 _DFentavoEvents_NewElementCreatedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.k, ((_DFentavoEvents_NewElementCreatedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.newElementCreated, ((_DFentavoEvents_NewElementCreatedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_NewElementCreatedEventHandler current = this.k;
+                _DFentavoEvents_NewElementCreatedEventHandler current = this.newElementCreated;
                 _DFentavoEvents_NewElementCreatedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.k, ((_DFentavoEvents_NewElementCreatedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.newElementCreated, ((_DFentavoEvents_NewElementCreatedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -124,19 +124,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_CalibrationCompleteEventHandler CalibrationComplete {
             add {
-                _DFentavoEvents_CalibrationCompleteEventHandler current = this.l;
+                _DFentavoEvents_CalibrationCompleteEventHandler current = this.calibrationComplete;
                 _DFentavoEvents_CalibrationCompleteEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.l, ((_DFentavoEvents_CalibrationCompleteEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.calibrationComplete, ((_DFentavoEvents_CalibrationCompleteEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_CalibrationCompleteEventHandler current = this.l;
+                _DFentavoEvents_CalibrationCompleteEventHandler current = this.calibrationComplete;
                 _DFentavoEvents_CalibrationCompleteEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.l, ((_DFentavoEvents_CalibrationCompleteEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.calibrationComplete, ((_DFentavoEvents_CalibrationCompleteEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -147,19 +147,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_ElementDeletedEventHandler ElementDeleted {
             add {
-                _DFentavoEvents_ElementDeletedEventHandler current = this.m;
+                _DFentavoEvents_ElementDeletedEventHandler current = this.elementDeleted;
                 _DFentavoEvents_ElementDeletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.m, ((_DFentavoEvents_ElementDeletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementDeleted, ((_DFentavoEvents_ElementDeletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_ElementDeletedEventHandler current = this.m;
+                _DFentavoEvents_ElementDeletedEventHandler current = this.elementDeleted;
                 _DFentavoEvents_ElementDeletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.m, ((_DFentavoEvents_ElementDeletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementDeleted, ((_DFentavoEvents_ElementDeletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -170,19 +170,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_MeasureCompleteEventHandler MeasureComplete {
             add {
-                _DFentavoEvents_MeasureCompleteEventHandler current = this.n;
+                _DFentavoEvents_MeasureCompleteEventHandler current = this.measureComplete;
                 _DFentavoEvents_MeasureCompleteEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.n, ((_DFentavoEvents_MeasureCompleteEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.measureComplete, ((_DFentavoEvents_MeasureCompleteEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_MeasureCompleteEventHandler current = this.n;
+                _DFentavoEvents_MeasureCompleteEventHandler current = this.measureComplete;
                 _DFentavoEvents_MeasureCompleteEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.n, ((_DFentavoEvents_MeasureCompleteEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.measureComplete, ((_DFentavoEvents_MeasureCompleteEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -193,19 +193,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_MeasuredValueEventHandler MeasuredValue {
             add {
-                _DFentavoEvents_MeasuredValueEventHandler current = this.o;
+                _DFentavoEvents_MeasuredValueEventHandler current = this.measuredValue;
                 _DFentavoEvents_MeasuredValueEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.o, ((_DFentavoEvents_MeasuredValueEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.measuredValue, ((_DFentavoEvents_MeasuredValueEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_MeasuredValueEventHandler current = this.o;
+                _DFentavoEvents_MeasuredValueEventHandler current = this.measuredValue;
                 _DFentavoEvents_MeasuredValueEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.o, ((_DFentavoEvents_MeasuredValueEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.measuredValue, ((_DFentavoEvents_MeasuredValueEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -216,19 +216,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_CounterCompletedEventHandler CounterCompleted {
             add {
-                _DFentavoEvents_CounterCompletedEventHandler current = this.p;
+                _DFentavoEvents_CounterCompletedEventHandler current = this.counterCompleted;
                 _DFentavoEvents_CounterCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.p, ((_DFentavoEvents_CounterCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.counterCompleted, ((_DFentavoEvents_CounterCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_CounterCompletedEventHandler current = this.p;
+                _DFentavoEvents_CounterCompletedEventHandler current = this.counterCompleted;
                 _DFentavoEvents_CounterCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.p, ((_DFentavoEvents_CounterCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.counterCompleted, ((_DFentavoEvents_CounterCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -239,19 +239,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_FileOpenPasswordEventHandler FileOpenPassword {
             add {
-                _DFentavoEvents_FileOpenPasswordEventHandler current = this.q;
+                _DFentavoEvents_FileOpenPasswordEventHandler current = this.fileOpenPassword;
                 _DFentavoEvents_FileOpenPasswordEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.q, ((_DFentavoEvents_FileOpenPasswordEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileOpenPassword, ((_DFentavoEvents_FileOpenPasswordEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_FileOpenPasswordEventHandler current = this.q;
+                _DFentavoEvents_FileOpenPasswordEventHandler current = this.fileOpenPassword;
                 _DFentavoEvents_FileOpenPasswordEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.q, ((_DFentavoEvents_FileOpenPasswordEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileOpenPassword, ((_DFentavoEvents_FileOpenPasswordEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -262,19 +262,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_MarkupMouseHoverEventHandler MarkupMouseHover {
             add {
-                _DFentavoEvents_MarkupMouseHoverEventHandler current = this.r;
+                _DFentavoEvents_MarkupMouseHoverEventHandler current = this.markupMouseHover;
                 _DFentavoEvents_MarkupMouseHoverEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.r, ((_DFentavoEvents_MarkupMouseHoverEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.markupMouseHover, ((_DFentavoEvents_MarkupMouseHoverEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_MarkupMouseHoverEventHandler current = this.r;
+                _DFentavoEvents_MarkupMouseHoverEventHandler current = this.markupMouseHover;
                 _DFentavoEvents_MarkupMouseHoverEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.r, ((_DFentavoEvents_MarkupMouseHoverEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.markupMouseHover, ((_DFentavoEvents_MarkupMouseHoverEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -285,19 +285,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_DeleteElementConfirmEventHandler DeleteElementConfirm {
             add {
-                _DFentavoEvents_DeleteElementConfirmEventHandler current = this.s;
+                _DFentavoEvents_DeleteElementConfirmEventHandler current = this.deleteElementConfirm;
                 _DFentavoEvents_DeleteElementConfirmEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.s, ((_DFentavoEvents_DeleteElementConfirmEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteElementConfirm, ((_DFentavoEvents_DeleteElementConfirmEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_DeleteElementConfirmEventHandler current = this.s;
+                _DFentavoEvents_DeleteElementConfirmEventHandler current = this.deleteElementConfirm;
                 _DFentavoEvents_DeleteElementConfirmEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.s, ((_DFentavoEvents_DeleteElementConfirmEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteElementConfirm, ((_DFentavoEvents_DeleteElementConfirmEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -308,19 +308,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_ElementModifiedEventHandler ElementModified {
             add {
-                _DFentavoEvents_ElementModifiedEventHandler current = this.t;
+                _DFentavoEvents_ElementModifiedEventHandler current = this.elementModified;
                 _DFentavoEvents_ElementModifiedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.t, ((_DFentavoEvents_ElementModifiedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementModified, ((_DFentavoEvents_ElementModifiedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_ElementModifiedEventHandler current = this.t;
+                _DFentavoEvents_ElementModifiedEventHandler current = this.elementModified;
                 _DFentavoEvents_ElementModifiedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.t, ((_DFentavoEvents_ElementModifiedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementModified, ((_DFentavoEvents_ElementModifiedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -331,19 +331,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event System.EventHandler ZoomChanged {
             add {
-                System.EventHandler current = this.u;
+                System.EventHandler current = this.zoomChanged;
                 System.EventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.u, ((System.EventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.zoomChanged, ((System.EventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                System.EventHandler current = this.u;
+                System.EventHandler current = this.zoomChanged;
                 System.EventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.u, ((System.EventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.zoomChanged, ((System.EventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -354,19 +354,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event System.EventHandler FileLoadComplete {
             add {
-                System.EventHandler current = this.v;
+                System.EventHandler current = this.fileLoadComplete;
                 System.EventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.v, ((System.EventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileLoadComplete, ((System.EventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                System.EventHandler current = this.v;
+                System.EventHandler current = this.fileLoadComplete;
                 System.EventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.v, ((System.EventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileLoadComplete, ((System.EventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -377,19 +377,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_ElementUndoEventHandler ElementUndo {
             add {
-                _DFentavoEvents_ElementUndoEventHandler current = this.z;
+                _DFentavoEvents_ElementUndoEventHandler current = this.elementUndo;
                 _DFentavoEvents_ElementUndoEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.z, ((_DFentavoEvents_ElementUndoEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementUndo, ((_DFentavoEvents_ElementUndoEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_ElementUndoEventHandler current = this.z;
+                _DFentavoEvents_ElementUndoEventHandler current = this.elementUndo;
                 _DFentavoEvents_ElementUndoEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.z, ((_DFentavoEvents_ElementUndoEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementUndo, ((_DFentavoEvents_ElementUndoEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -400,19 +400,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_ElementSelectedEventHandler ElementSelected {
             add {
-                _DFentavoEvents_ElementSelectedEventHandler current = this.aa;
+                _DFentavoEvents_ElementSelectedEventHandler current = this.elementSelected;
                 _DFentavoEvents_ElementSelectedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aa, ((_DFentavoEvents_ElementSelectedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementSelected, ((_DFentavoEvents_ElementSelectedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_ElementSelectedEventHandler current = this.aa;
+                _DFentavoEvents_ElementSelectedEventHandler current = this.elementSelected;
                 _DFentavoEvents_ElementSelectedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aa, ((_DFentavoEvents_ElementSelectedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.elementSelected, ((_DFentavoEvents_ElementSelectedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -423,19 +423,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_OpenHyperlinkEventHandler OpenHyperlink {
             add {
-                _DFentavoEvents_OpenHyperlinkEventHandler current = this.ab;
+                _DFentavoEvents_OpenHyperlinkEventHandler current = this.openHyperlink;
                 _DFentavoEvents_OpenHyperlinkEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ab, ((_DFentavoEvents_OpenHyperlinkEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.openHyperlink, ((_DFentavoEvents_OpenHyperlinkEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_OpenHyperlinkEventHandler current = this.ab;
+                _DFentavoEvents_OpenHyperlinkEventHandler current = this.openHyperlink;
                 _DFentavoEvents_OpenHyperlinkEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ab, ((_DFentavoEvents_OpenHyperlinkEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.openHyperlink, ((_DFentavoEvents_OpenHyperlinkEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -446,19 +446,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_PageChangedEventHandler PageChanged {
             add {
-                _DFentavoEvents_PageChangedEventHandler current = this.ac;
+                _DFentavoEvents_PageChangedEventHandler current = this.pageChanged;
                 _DFentavoEvents_PageChangedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ac, ((_DFentavoEvents_PageChangedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.pageChanged, ((_DFentavoEvents_PageChangedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_PageChangedEventHandler current = this.ac;
+                _DFentavoEvents_PageChangedEventHandler current = this.pageChanged;
                 _DFentavoEvents_PageChangedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ac, ((_DFentavoEvents_PageChangedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.pageChanged, ((_DFentavoEvents_PageChangedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -469,19 +469,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_ActionCompletedEventHandler ActionCompleted {
             add {
-                _DFentavoEvents_ActionCompletedEventHandler current = this.ad;
+                _DFentavoEvents_ActionCompletedEventHandler current = this.actionCompleted;
                 _DFentavoEvents_ActionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ad, ((_DFentavoEvents_ActionCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.actionCompleted, ((_DFentavoEvents_ActionCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_ActionCompletedEventHandler current = this.ad;
+                _DFentavoEvents_ActionCompletedEventHandler current = this.actionCompleted;
                 _DFentavoEvents_ActionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ad, ((_DFentavoEvents_ActionCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.actionCompleted, ((_DFentavoEvents_ActionCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -492,19 +492,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_FileDragOpenEventHandler FileDragOpen {
             add {
-                _DFentavoEvents_FileDragOpenEventHandler current = this.ae;
+                _DFentavoEvents_FileDragOpenEventHandler current = this.fileDragOpen;
                 _DFentavoEvents_FileDragOpenEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ae, ((_DFentavoEvents_FileDragOpenEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileDragOpen, ((_DFentavoEvents_FileDragOpenEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_FileDragOpenEventHandler current = this.ae;
+                _DFentavoEvents_FileDragOpenEventHandler current = this.fileDragOpen;
                 _DFentavoEvents_FileDragOpenEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ae, ((_DFentavoEvents_FileDragOpenEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fileDragOpen, ((_DFentavoEvents_FileDragOpenEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -515,19 +515,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_HotspotHoverEventHandler HotspotHover {
             add {
-                _DFentavoEvents_HotspotHoverEventHandler current = this.af;
+                _DFentavoEvents_HotspotHoverEventHandler current = this.hotspotHover;
                 _DFentavoEvents_HotspotHoverEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.af, ((_DFentavoEvents_HotspotHoverEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hotspotHover, ((_DFentavoEvents_HotspotHoverEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_HotspotHoverEventHandler current = this.af;
+                _DFentavoEvents_HotspotHoverEventHandler current = this.hotspotHover;
                 _DFentavoEvents_HotspotHoverEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.af, ((_DFentavoEvents_HotspotHoverEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hotspotHover, ((_DFentavoEvents_HotspotHoverEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -538,19 +538,19 @@ namespace AxAlvaLix {
         /// </summary>
         public event _DFentavoEvents_HotspotClickEventHandler HotspotClick {
             add {
-                _DFentavoEvents_HotspotClickEventHandler current = this.ag;
+                _DFentavoEvents_HotspotClickEventHandler current = this.hotspotClick;
                 _DFentavoEvents_HotspotClickEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ag, ((_DFentavoEvents_HotspotClickEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hotspotClick, ((_DFentavoEvents_HotspotClickEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                _DFentavoEvents_HotspotClickEventHandler current = this.ag;
+                _DFentavoEvents_HotspotClickEventHandler current = this.hotspotClick;
                 _DFentavoEvents_HotspotClickEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ag, ((_DFentavoEvents_HotspotClickEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hotspotClick, ((_DFentavoEvents_HotspotClickEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }

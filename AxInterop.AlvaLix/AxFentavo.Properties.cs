@@ -515,20 +515,20 @@ namespace AxAlvaLix
 				_DFentavoEvents_MouseMoveEventHandler current, updated;
 				do
 				{
-					current = a;
+					current = mouseMoveEvent;
 					updated = (_DFentavoEvents_MouseMoveEventHandler) System.Delegate.Combine(current, value);
 				}
-				while( Interlocked.CompareExchange(ref a, updated, current) != current );
+				while( Interlocked.CompareExchange(ref mouseMoveEvent, updated, current) != current );
 			}
 			remove
 			{
 				_DFentavoEvents_MouseMoveEventHandler current, updated;
 				do
 				{
-					current = a;
+					current = mouseMoveEvent;
 					updated = (_DFentavoEvents_MouseMoveEventHandler) System.Delegate.Remove(current, value);
 				}
-				while( Interlocked.CompareExchange(ref a, updated, current) != current );
+				while( Interlocked.CompareExchange(ref mouseMoveEvent, updated, current) != current );
 			}
 		}
 		public event System.EventHandler DblClick
@@ -538,20 +538,20 @@ namespace AxAlvaLix
 				EventHandler current, updated;
 				do
 				{
-					current = b;
+					current = dblClick;
 					updated = (EventHandler) System.Delegate.Combine(current, value);
 				}
-				while( Interlocked.CompareExchange(ref b, updated, current) != current );
+				while( Interlocked.CompareExchange(ref dblClick, updated, current) != current );
 			}
 			remove
 			{
 				EventHandler current, updated;
 				do
 				{
-					current = b;
+					current = dblClick;
 					updated = (EventHandler) System.Delegate.Remove(current, value);
 				}
-				while( Interlocked.CompareExchange(ref b, updated, current) != current );
+				while( Interlocked.CompareExchange(ref dblClick, updated, current) != current );
 			}
 		}
 		public event _DFentavoEvents_ProgressEventHandler Progress
@@ -561,20 +561,20 @@ namespace AxAlvaLix
 				_DFentavoEvents_ProgressEventHandler current, updated;
 				do
 				{
-					current = c;
+					current = progress;
 					updated = (_DFentavoEvents_ProgressEventHandler) System.Delegate.Combine(current, value);
 				}
-				while( Interlocked.CompareExchange(ref c, updated, current) != current );
+				while( Interlocked.CompareExchange(ref progress, updated, current) != current );
 			}
 			remove
 			{
 				_DFentavoEvents_ProgressEventHandler current, updated;
 				do
 				{
-					current = c;
+					current = progress;
 					updated = (_DFentavoEvents_ProgressEventHandler) System.Delegate.Remove(current, value);
 				}
-				while( Interlocked.CompareExchange(ref c, updated, current) != current );
+				while( Interlocked.CompareExchange(ref progress, updated, current) != current );
 			}
 		}
 		public event _DFentavoEvents_MouseDownEventHandler MouseDownEvent
@@ -584,20 +584,20 @@ namespace AxAlvaLix
 				_DFentavoEvents_MouseDownEventHandler current, updated;
 				do
 				{
-					current = d;
+					current = mouseDownEvent;
 					updated = (_DFentavoEvents_MouseDownEventHandler) System.Delegate.Combine(current, value);
 				}
-				while( Interlocked.CompareExchange(ref d, updated, current) != current );
+				while( Interlocked.CompareExchange(ref mouseDownEvent, updated, current) != current );
 			}
 			remove
 			{
 				_DFentavoEvents_MouseDownEventHandler current, updated;
 				do
 				{
-					current = d;
+					current = mouseDownEvent;
 					updated = (_DFentavoEvents_MouseDownEventHandler) System.Delegate.Remove(current, value);
 				}
-				while( Interlocked.CompareExchange(ref d, updated, current) != current );
+				while( Interlocked.CompareExchange(ref mouseDownEvent, updated, current) != current );
 			}
 		}
 	}
