@@ -286,7 +286,7 @@ namespace AxAlvaLix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementOpacity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.get_MarkupElementOpacity(handle)));
+            double retVal = this.ocx.get_MarkupElementOpacity(handle);
             return retVal;
         }
         

@@ -561,7 +561,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupGetCounterInfo(int handle, ref int count, ref int shapeType, ref string counterLabel) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupGetCounterInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupGetCounterInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupGetCounterInfo(handle, ref count, ref shapeType, ref counterLabel);
             return result;
@@ -572,7 +572,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupGetNumPnts(int handle) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupGetNumPnts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupGetNumPnts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupGetNumPnts(handle);
             return result;
@@ -583,7 +583,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupGetPnt(int handle, int index, ref double x, ref double y) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupGetPnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupGetPnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupGetPnt(handle, index, ref x, ref y);
             return result;
@@ -594,7 +594,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupGetElementXML(int handle, int units, ref string xML) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupGetElementXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupGetElementXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupGetElementXML(handle, units, ref xML);
             return result;
@@ -605,7 +605,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupSetPnt(int handle, int index, double x, double y) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupSetPnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupSetPnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupSetPnt(handle, index, x, y);
             return result;
@@ -616,7 +616,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int PDFToCADScaled(string fileName, string format, int page, double scale) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"PDFToCADScaled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PDFToCADScaled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.PDFToCADScaled(fileName, format, page, scale);
             return result;
@@ -627,7 +627,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int MarkupDimLineSettings2(string fontName, double fontHeight, int fontWeight, double termSize, int termType, double textOffset, double extension, double offset, double lineDistance) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupDimLineSettings2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupDimLineSettings2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.MarkupDimLineSettings2(fontName, fontHeight, fontWeight, termSize, termType, textOffset, extension, offset, lineDistance);
             return result;
@@ -638,7 +638,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int SetPDFProperty(int keyID, string value) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetPDFProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.SetPDFProperty(keyID, value);
             return result;
@@ -649,7 +649,7 @@ namespace AxAlvaLix {
         /// </summary>
         public virtual int SetHeaderFont(string faceName, int height, int weight, int charSet) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetHeaderFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHeaderFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int result = ocx.SetHeaderFont(faceName, height, weight, charSet);
             return result;

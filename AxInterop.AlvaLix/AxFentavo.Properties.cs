@@ -1,10 +1,7 @@
 using System;
-using System.Runtime.InteropServices;
 using System.ComponentModel;
-using System.Security.Permissions;
 using System.Threading;
 using System.Windows.Forms;
-using System.Drawing;
 
 namespace AxAlvaLix
 {
