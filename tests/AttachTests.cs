@@ -12,7 +12,7 @@ namespace Tests
     public class AttachTests
     {
         [Fact]
-        public void J1_UnattachedMembersThrowAndAttachedOnesReachTheControl()
+        public void UnattachedMembersThrowAndAttachedOnesReachTheControl()
         {
             using (var ax = new AxFentavo())
             {
@@ -35,10 +35,10 @@ namespace Tests
             }
         }
 
-        // J5: the colour properties convert through AxHost's OLE colour methods, which Mono does not implement,
+        // The colour properties convert through AxHost's OLE colour methods, which Mono does not implement,
         // so only the unattached path of BackColor and ForeColor (the control's own colours) runs here.
         [Fact]
-        public void J5_UnattachedBackAndForeColorsAreTheControlsOwn()
+        public void UnattachedBackAndForeColorsAreTheControlsOwn()
         {
             using (var ax = new AxFentavo())
             {

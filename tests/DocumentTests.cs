@@ -9,7 +9,7 @@ namespace Tests
     public class DocumentTests
     {
         [Fact]
-        public void J2_OpenDocuments()
+        public void OpenDocuments()
         {
             using (var v = new Viewer())
             {
@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_View()
+        public void View()
         {
             using (var v = new Viewer())
             {
@@ -128,7 +128,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_Settings()
+        public void Settings()
         {
             using (var v = new Viewer())
             {
@@ -181,7 +181,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_PensDrawingLayersAndFonts()
+        public void PensDrawingLayersAndFonts()
         {
             using (var v = new Viewer())
             {

@@ -7,7 +7,7 @@ namespace Tests
     public class EventTests
     {
         [Fact]
-        public void J17_InputAtTheControlsWindow()
+        public void InputAtTheControlsWindow()
         {
             using (var v = new Viewer())
             {
@@ -96,7 +96,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_DrawingToHandles()
+        public void DrawingToHandles()
         {
             using (var v = new Viewer())
             {
@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_LicenceKeysAreRefused()
+        public void LicenceKeysAreRefused()
         {
             using (var v = new Viewer())
             {

@@ -10,7 +10,7 @@ namespace Tests
     public class MarkupTests
     {
         [Fact]
-        public void J12_MarkupElements()
+        public void MarkupElements()
         {
             using (var v = new Viewer())
             {
@@ -128,7 +128,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_MarkupFilesLayersAndDefaults()
+        public void MarkupFilesLayersAndDefaults()
         {
             using (var v = new Viewer())
             {
@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_MeasureAndCount()
+        public void MeasureAndCount()
         {
             using (var v = new Viewer())
             {
@@ -247,7 +247,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_Symbols()
+        public void Symbols()
         {
             using (var v = new Viewer())
             {
@@ -279,7 +279,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_CompareAndCadFormats()
+        public void CompareAndCadFormats()
         {
             using (var v = new Viewer())
             {

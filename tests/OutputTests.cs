@@ -7,7 +7,7 @@ namespace Tests
     public class OutputTests
     {
         [Fact]
-        public void J7_Print()
+        public void Print()
         {
             using (var v = new Viewer())
             {
@@ -74,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_ExportAndConvert()
+        public void ExportAndConvert()
         {
             using (var v = new Viewer())
             {
@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_PdfAndTiffFiles()
+        public void PdfAndTiffFiles()
         {
             using (var v = new Viewer())
             {
@@ -173,7 +173,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_RasterEditing()
+        public void RasterEditing()
         {
             using (var v = new Viewer())
             {
@@ -211,7 +211,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_TextBookmarksAndCodes()
+        public void TextBookmarksAndCodes()
         {
             using (var v = new Viewer())
             {
