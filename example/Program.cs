@@ -10,6 +10,11 @@ namespace Example
     {
         static int Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.WriteLine("Usage: Example FILE");
+                return 1;
+            }
             var viewer = new AxFentavo();
             FentavoHost.Attach(viewer, new Fentavo());
             viewer.FileLoadComplete += (sender, e) => Console.WriteLine("Loaded " + args[0]);
